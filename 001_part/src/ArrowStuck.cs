@@ -1,0 +1,32 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ArrowStuck : MonoBehaviour
+{
+	private RaycastHit hit;
+
+	public AudioClip hitSound;
+
+	public ArrowStuck()
+	{
+	}
+
+	public void Update()
+	{
+		if (GetComponent<Rigidbody>().velocity.magnitude > 0.5f)
+		{
+			CheckForObstacles();
+		}
+		else
+		{
+			// Disabling stops Update, so obstacle checks never resume once speed drops to 0.5 or
+			// below.
+			enabled = false;
+		}
+	}
+
+	public void Main()
+	{
+	}
+}
