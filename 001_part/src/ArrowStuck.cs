@@ -26,6 +26,18 @@ public partial class ArrowStuck : MonoBehaviour
 		}
 	}
 
+	private void CheckForObstacles()
+	{
+		Rigidbody body = GetComponent<Rigidbody>();
+		if (Physics.Raycast(transform.position, body.velocity, out hit, body.velocity.magnitude * Time.deltaTime))
+		{
+			transform.position = hit.point;
+			transform.parent = hit.transform;
+			body.isKinematic = true;
+			AudioSource.PlayClipAtPoint(hitSound, hit.point);
+		}
+	}
+
 	public void Main()
 	{
 	}
