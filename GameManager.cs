@@ -28,8 +28,8 @@ public class GameManager : MonoBehaviour {
 	{
 		string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 		ad = new InterstitialAd(adUnitId);
-		AdRequest load = new AdRequest.Builder().Build();
-		ad.LoadAd(load);
+		AdRequest request = new AdRequest.Builder().Build();
+		ad.LoadAd(request);
 		ad.OnAdClosed += HandleOnAdClosedInterstitial;
 
 	}
